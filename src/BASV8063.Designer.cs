@@ -1,6 +1,3 @@
-using jp.co.calbetor.common.controls;
-using jp.co.calbetor.common.util;
-
 namespace torrelio
 {
     partial class BASV8063

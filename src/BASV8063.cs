@@ -1,14 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using jp.co.calbetor.common.controls;
-
-using jp.co.calbetor.common;
-using jp.co.calbetor.common.util;
-using jp.co.calbetor.common.report;
-using jp.co.calbetor.common.CalbetorForms;
-using torrelio.CalbetorForms;
-
 namespace torrelio
 {
     /// <summary>
