@@ -352,7 +352,7 @@ public class BASV8060Logic : ViewListLogic {
 
         //掛仕入先ＤＢオブジェクトにパラメータの値をセット
         base.setSessionLocalString("tok_cd", Col1_value);          	//仕入先コード
-        base.setSessionLocalString("tok_", Col2_value);                              	//仕入先名
+        base.setSessionLocalString("tok_nm", Col2_value);                              	//仕入先名
         base.setSessionLocalString("zip_no", Col3_value);                         	//郵便番号
         base.setSessionLocalString("addr1", Col4_value);                           	//住所1
         base.setSessionLocalString("addr2", Col5_value);                            	//住所2

@@ -116,6 +116,8 @@ namespace torrelio
             if (button == null || !button.Enabled) return;
             e.Handled = true;
             InvokeOnClick(button, EventArgs.Empty);
+            // A Shift released while the button's dialog had the keyboard must not leave the footer switched.
+            showFooterGroup(ModifierKeys == Keys.Shift);
         }
 
         protected override void OnKeyUp(KeyEventArgs e)
