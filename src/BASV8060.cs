@@ -290,7 +290,7 @@ namespace torrelio
             baseLabel5.Size = new System.Drawing.Size(31, 15);
             baseLabel5.TabIndex = 10325;
             baseLabel5.Text = "TEL";
-            baseLabel5.TextKind = ControlUtil.TextKinds.Tel;
+            baseLabel5.TextKind = ControlUtil.TextKinds.None;
             baseLabel5.Value = "TEL";
             // 
             // tel_no
@@ -319,7 +319,7 @@ namespace torrelio
             tel_no.KeepBackColor = 0;
             tel_no.Location = new System.Drawing.Point(365, 55);
             tel_no.LockReadOnlyMode = true;
-            tel_no.MaxLength = 10;
+            tel_no.MaxLength = 13;
             tel_no.MaxValue = int.MaxValue;
             tel_no.MinValue = int.MinValue;
             tel_no.Name = "tel_no";
@@ -333,7 +333,7 @@ namespace torrelio
             tel_no.StaticMode = false;
             tel_no.TabIndex = 50;
             tel_no.Text = "00-0000-0000";
-            tel_no.TextKind = ControlUtil.TextKinds.None;
+            tel_no.TextKind = ControlUtil.TextKinds.Tel;
             tel_no.ToUpper = false;
             tel_no.Value = "00-0000-0000";
             // 

@@ -87,10 +87,12 @@ public class BASV8060Logic : ViewListLogic {
   }
 
   protected override void setSearchCond() {
-    // Free-text conditions go through sqlString before the search script reads them from the
-    // session.
-    base.setSessionLocalString("tok_nm", base.sqlString(base.getFieldString("tok_nm")));
+    // The code is stored as typed. Free-text conditions go through sqlString before the search
+    // script reads them from the session.
+    base.setSessionLocalString("tok_cd", base.getFieldString("tok_cd"));
+    base.setSessionLocalString("nonyu_nm", base.sqlString(base.getFieldString("nonyu_nm")));
     base.setSessionLocalString("addr1", base.sqlString(base.getFieldString("addr1")));
+    base.setSessionLocalString("tel_no", base.sqlString(base.getFieldString("tel_no")));
   }
 
   /// <summary>
@@ -229,6 +231,7 @@ public class BASV8060Logic : ViewListLogic {
         oSheet = null;
       }
       if (workBook != null) {
+        workBook.Dispose();
         workBook = null;
       }
     }
@@ -305,6 +308,8 @@ public class BASV8060Logic : ViewListLogic {
     // FileShare.ReadWrite lets the file be read while another program, such as Excel, still has it
     // open.
     FileStream oFileStream = new FileStream(sFilename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+    try
+    {
     workBook = new XLWorkbook(oFileStream, XLEventTracking.Disabled);
     //ワークシート
     oSheet = workBook.Worksheet(1);
@@ -321,8 +326,6 @@ public class BASV8060Logic : ViewListLogic {
     int intCount = 1;
 
 
-    try
-    {
     intRow = 3;
     while (intRow < 10000)
     {
@@ -375,7 +378,7 @@ public class BASV8060Logic : ViewListLogic {
     finally
     {
       //ワークブックの破棄
-      workBook.Dispose();
+      if (workBook != null) workBook.Dispose();
       oFileStream.Close();
       oFileStream.Dispose();
     }

@@ -248,7 +248,7 @@ namespace torrelio
             this.baseLabel5.Size = new System.Drawing.Size(31, 15);
             this.baseLabel5.TabIndex = 10325;
             this.baseLabel5.Text = "TEL";
-            this.baseLabel5.TextKind = ControlUtil.TextKinds.TEL;
+            this.baseLabel5.TextKind = ControlUtil.TextKinds.NONE;
             this.baseLabel5.Value = "TEL";
             // 
             // tel_no
@@ -277,7 +277,7 @@ namespace torrelio
             this.tel_no.KeepBackColor = ((byte)(0));
             this.tel_no.Location = new System.Drawing.Point(365, 55);
             this.tel_no.LockReadOnlyMode = true;
-            this.tel_no.MaxLength = 10;
+            this.tel_no.MaxLength = 13;
             this.tel_no.MaxValue = 2147483647;
             this.tel_no.MinValue = -2147483648;
             this.tel_no.Name = "tel_no";
@@ -291,7 +291,7 @@ namespace torrelio
             this.tel_no.StaticMode = false;
             this.tel_no.TabIndex = 50;
             this.tel_no.Text = "06-1234-5678";
-            this.tel_no.TextKind = ControlUtil.TextKinds.NONE;
+            this.tel_no.TextKind = ControlUtil.TextKinds.TEL;
             this.tel_no.ToUpper = false;
             this.tel_no.Value = "06-1234-5678";
             // 
@@ -442,9 +442,12 @@ namespace torrelio
         
         protected override void setSearchCond()
         {
-            // Values pass through sqlString before they are stored as session search conditions.
-            this.setSessionLocalString("tok_nm", this.sqlString(this.getFieldString("tok_nm")));
+            // The code is stored as typed. The other values pass through sqlString before they are
+            // stored as session search conditions.
+            this.setSessionLocalString("tok_cd", this.getFieldString("tok_cd"));
+            this.setSessionLocalString("sohin_nm", this.sqlString(this.getFieldString("sohin_nm")));
             this.setSessionLocalString("addr1", this.sqlString(this.getFieldString("addr1")));
+            this.setSessionLocalString("tel_no", this.sqlString(this.getFieldString("tel_no")));
         }
         
         protected override ISearchForm getSearchForm(string procId)

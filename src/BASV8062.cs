@@ -383,7 +383,7 @@ namespace  torrelio {
             this.tel_no.KeepBackColor = 0;
             this.tel_no.Location = new System.Drawing.Point(325, 55);
             this.tel_no.LockReadOnlyMode = true;
-            this.tel_no.MaxLength = 10;
+            this.tel_no.MaxLength = 13;
             this.tel_no.MaxValue = 2147483647;
             this.tel_no.MinValue = -2147483648;
             this.tel_no.Name = "tel_no";
@@ -397,7 +397,7 @@ namespace  torrelio {
             this.tel_no.StaticMode = false;
             this.tel_no.TabIndex = 50;
             this.tel_no.Text = "06-1234-5678";
-            this.tel_no.TextKind = ControlUtil.TextKinds.標準;
+            this.tel_no.TextKind = ControlUtil.TextKinds.半角英数記号;
             this.tel_no.ToUpper = false;
             this.tel_no.Value = "06-1234-5678";
             // 
@@ -414,7 +414,7 @@ namespace  torrelio {
             this.baseLabel5.Size = new System.Drawing.Size(31, 15);
             this.baseLabel5.TabIndex = 10325;
             this.baseLabel5.Text = "TEL";
-            this.baseLabel5.TextKind = ControlUtil.TextKinds.半角英数記号;
+            this.baseLabel5.TextKind = ControlUtil.TextKinds.標準;
             this.baseLabel5.Value = "TEL";
             // 
             // rdo_10

@@ -285,7 +285,7 @@ namespace torrelio
             this.tel_no.KeepBackColor = 0;
             this.tel_no.Location = new System.Drawing.Point(325, 55);
             this.tel_no.LockReadOnlyMode = true;
-            this.tel_no.MaxLength = 10;
+            this.tel_no.MaxLength = 13;
             this.tel_no.MaxValue = 2147483647;
             this.tel_no.MinValue = -2147483648;
             this.tel_no.Name = "tel_no";
@@ -299,7 +299,7 @@ namespace torrelio
             this.tel_no.StaticMode = false;
             this.tel_no.TabIndex = 50;
             this.tel_no.Text = "06-1234-5678";
-            this.tel_no.TextKind = ControlUtil.TextKinds.None;
+            this.tel_no.TextKind = ControlUtil.TextKinds.Tel;
             this.tel_no.ToUpper = false;
             this.tel_no.Value = "06-1234-5678";
             // 
@@ -316,7 +316,7 @@ namespace torrelio
             this.baseLabel5.Size = new System.Drawing.Size(31, 15);
             this.baseLabel5.TabIndex = 10325;
             this.baseLabel5.Text = "TEL";
-            this.baseLabel5.TextKind = ControlUtil.TextKinds.Tel;
+            this.baseLabel5.TextKind = ControlUtil.TextKinds.None;
             this.baseLabel5.Value = "TEL";
             // 
             // rdo_10

@@ -37,6 +37,17 @@ namespace torrelio.Tests
                 type(form, "addr1", "100%");
                 key(form, Keys.F6);
                 Assert.Equal(new[] { "C002" }, column(form, "tok_cd"));
+
+                // The code filters, not the name still shown for the code checked before it.
+                type(form, "addr1", "");
+                field(form, "tok_cd").Focus();
+                type(form, "tok_cd", "C002");
+                field(form, "nonyu_nm").Focus();
+                Application.DoEvents();
+                field(form, "tok_cd").Focus();
+                type(form, "tok_cd", "C001");
+                Assert.Empty(answer(() => key(form, Keys.F6)));
+                Assert.Equal(new[] { "N01", "N02" }, column(form, "nonyu_no"));
             }
         }
 
@@ -64,6 +75,17 @@ namespace torrelio.Tests
                 key(form, Keys.F6);
                 Assert.Equal(new[] { "神戸港" }, column(form, "sohin_nm"));
                 Assert.Equal(new[] { "鈴木工業" }, column(form, "tok_nm"));
+
+                // The code filters, not the name still shown for the code checked before it.
+                field(form, "tok_cd").Focus();
+                type(form, "tok_cd", "C001");
+                field(form, "sohin_nm").Focus();
+                Application.DoEvents();
+                field(form, "tok_cd").Focus();
+                type(form, "tok_cd", "C002");
+                type(form, "sohin_nm", "");
+                Assert.Empty(answer(() => key(form, Keys.F6)));
+                Assert.Equal(new[] { "神戸港" }, column(form, "sohin_nm"));
             }
         }
 
