@@ -87,9 +87,8 @@ public class BASV8060Logic : ViewListLogic {
   }
 
   protected override void setSearchCond() {
-    // The code is stored as typed. Free-text conditions go through sqlString before the search
-    // script reads them from the session.
-    base.setSessionLocalString("tok_cd", base.getFieldString("tok_cd"));
+    // Free-text conditions go through sqlString before the search script reads them from the
+    // session.
     base.setSessionLocalString("nonyu_nm", base.sqlString(base.getFieldString("nonyu_nm")));
     base.setSessionLocalString("addr1", base.sqlString(base.getFieldString("addr1")));
     base.setSessionLocalString("tel_no", base.sqlString(base.getFieldString("tel_no")));

@@ -442,9 +442,7 @@ namespace torrelio
         
         protected override void setSearchCond()
         {
-            // The code is stored as typed. The other values pass through sqlString before they are
-            // stored as session search conditions.
-            this.setSessionLocalString("tok_cd", this.getFieldString("tok_cd"));
+            // Values pass through sqlString before they are stored as session search conditions.
             this.setSessionLocalString("sohin_nm", this.sqlString(this.getFieldString("sohin_nm")));
             this.setSessionLocalString("addr1", this.sqlString(this.getFieldString("addr1")));
             this.setSessionLocalString("tel_no", this.sqlString(this.getFieldString("tel_no")));
