@@ -9,7 +9,7 @@ using static torrelio.Tests.Ui;
 namespace torrelio.Tests
 {
     /// <summary>
-    /// File output and import through the footer's SF buttons (issue 3).
+    /// File output and import through the footer's SF buttons.
     /// </summary>
     public class FileTests : IDisposable
     {

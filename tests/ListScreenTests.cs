@@ -5,7 +5,7 @@ using static torrelio.Tests.Ui;
 namespace torrelio.Tests
 {
     /// <summary>
-    /// Each screen opens and searches its own data (issue 2).
+    /// Each screen opens and searches its own data.
     /// </summary>
     public class ListScreenTests
     {

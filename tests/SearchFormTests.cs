@@ -9,7 +9,7 @@ namespace torrelio.Tests
 {
     /// <summary>
     /// Screens opened by a caller hand back the chosen row; the supplier code check; lookup and
-    /// detail buttons (issue 4).
+    /// detail buttons.
     /// </summary>
     public class SearchFormTests
     {
