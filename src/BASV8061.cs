@@ -2,7 +2,6 @@ namespace torrelio
 {
     using System.Drawing;
     using System.Windows.Forms;
-    using torrelio;
     
     /// <summary>送品先一覧画面クラス。</summary>
     public partial class BASV8061 : ViewListForm
@@ -111,11 +110,11 @@ namespace torrelio
             this.tok_cd.GroupId = "";
             this.tok_cd.ImeManualMode = false;
             this.tok_cd.IsDynamic = false;
-            this.tok_cd.KeepBackColor = ((byte)(0));
+            this.tok_cd.KeepBackColor = 0;
             this.tok_cd.Location = new System.Drawing.Point(85, 6);
             this.tok_cd.LockReadOnlyMode = true;
-            this.tok_cd.MaxValue = 2147483647;
-            this.tok_cd.MinValue = -2147483648;
+            this.tok_cd.MaxValue = int.MaxValue;
+            this.tok_cd.MinValue = int.MinValue;
             this.tok_cd.Name = "tok_cd";
             this.tok_cd.NameObject = null;
             this.tok_cd.ParentCode = null;
@@ -155,11 +154,11 @@ namespace torrelio
             this.tok_nm.ImeManualMode = true;
             this.tok_nm.ImeMode = System.Windows.Forms.ImeMode.Hiragana;
             this.tok_nm.IsDynamic = false;
-            this.tok_nm.KeepBackColor = ((byte)(0));
+            this.tok_nm.KeepBackColor = 0;
             this.tok_nm.Location = new System.Drawing.Point(213, 6);
             this.tok_nm.LockReadOnlyMode = true;
-            this.tok_nm.MaxValue = 2147483647;
-            this.tok_nm.MinValue = -2147483648;
+            this.tok_nm.MaxValue = int.MaxValue;
+            this.tok_nm.MinValue = int.MinValue;
             this.tok_nm.Name = "tok_nm";
             this.tok_nm.NameObject = null;
             this.tok_nm.ParentCode = null;
@@ -183,7 +182,7 @@ namespace torrelio
             this.baseLabel3.GroupId = "";
             this.baseLabel3.IsDynamic = false;
             this.baseLabel3.Location = new System.Drawing.Point(40, 59);
-            this.baseLabel3.MaxLength = 2147483647;
+            this.baseLabel3.MaxLength = int.MaxValue;
             this.baseLabel3.Name = "baseLabel3";
             this.baseLabel3.Prefix = "";
             this.baseLabel3.Size = new System.Drawing.Size(39, 15);
@@ -215,11 +214,11 @@ namespace torrelio
             this.addr1.GroupId = "";
             this.addr1.ImeManualMode = false;
             this.addr1.IsDynamic = false;
-            this.addr1.KeepBackColor = ((byte)(0));
+            this.addr1.KeepBackColor = 0;
             this.addr1.Location = new System.Drawing.Point(85, 55);
             this.addr1.LockReadOnlyMode = false;
-            this.addr1.MaxValue = 2147483647;
-            this.addr1.MinValue = -2147483648;
+            this.addr1.MaxValue = int.MaxValue;
+            this.addr1.MinValue = int.MinValue;
             this.addr1.Name = "addr1";
             this.addr1.NameObject = null;
             this.addr1.ParentCode = null;
@@ -242,7 +241,7 @@ namespace torrelio
             this.baseLabel5.GroupId = "";
             this.baseLabel5.IsDynamic = false;
             this.baseLabel5.Location = new System.Drawing.Point(330, 58);
-            this.baseLabel5.MaxLength = 2147483647;
+            this.baseLabel5.MaxLength = int.MaxValue;
             this.baseLabel5.Name = "baseLabel5";
             this.baseLabel5.Prefix = "";
             this.baseLabel5.Size = new System.Drawing.Size(31, 15);
@@ -274,12 +273,12 @@ namespace torrelio
             this.tel_no.GroupId = "";
             this.tel_no.ImeManualMode = false;
             this.tel_no.IsDynamic = false;
-            this.tel_no.KeepBackColor = ((byte)(0));
+            this.tel_no.KeepBackColor = 0;
             this.tel_no.Location = new System.Drawing.Point(365, 55);
             this.tel_no.LockReadOnlyMode = true;
             this.tel_no.MaxLength = 13;
-            this.tel_no.MaxValue = 2147483647;
-            this.tel_no.MinValue = -2147483648;
+            this.tel_no.MaxValue = int.MaxValue;
+            this.tel_no.MinValue = int.MinValue;
             this.tel_no.Name = "tel_no";
             this.tel_no.NameObject = null;
             this.tel_no.ParentCode = null;
@@ -302,7 +301,7 @@ namespace torrelio
             this.baseLabel1.GroupId = "";
             this.baseLabel1.IsDynamic = false;
             this.baseLabel1.Location = new System.Drawing.Point(26, 9);
-            this.baseLabel1.MaxLength = 2147483647;
+            this.baseLabel1.MaxLength = int.MaxValue;
             this.baseLabel1.Name = "baseLabel1";
             this.baseLabel1.Prefix = "";
             this.baseLabel1.Size = new System.Drawing.Size(55, 15);
@@ -334,11 +333,11 @@ namespace torrelio
             this.sohin_nm.GroupId = "";
             this.sohin_nm.ImeManualMode = false;
             this.sohin_nm.IsDynamic = false;
-            this.sohin_nm.KeepBackColor = ((byte)(0));
+            this.sohin_nm.KeepBackColor = 0;
             this.sohin_nm.Location = new System.Drawing.Point(85, 31);
             this.sohin_nm.LockReadOnlyMode = false;
-            this.sohin_nm.MaxValue = 2147483647;
-            this.sohin_nm.MinValue = -2147483648;
+            this.sohin_nm.MaxValue = int.MaxValue;
+            this.sohin_nm.MinValue = int.MinValue;
             this.sohin_nm.Name = "sohin_nm";
             this.sohin_nm.NameObject = null;
             this.sohin_nm.ParentCode = null;
@@ -361,7 +360,7 @@ namespace torrelio
             this.lbl_nm.GroupId = "";
             this.lbl_nm.IsDynamic = false;
             this.lbl_nm.Location = new System.Drawing.Point(26, 35);
-            this.lbl_nm.MaxLength = 2147483647;
+            this.lbl_nm.MaxLength = int.MaxValue;
             this.lbl_nm.Name = "lbl_nm";
             this.lbl_nm.Prefix = "";
             this.lbl_nm.Size = new System.Drawing.Size(55, 15);

@@ -205,8 +205,8 @@ namespace  torrelio {
             this.addr_nm.KeepBackColor = 0;
             this.addr_nm.Location = new System.Drawing.Point(225, 5);
             this.addr_nm.LockReadOnlyMode = false;
-            this.addr_nm.MaxValue = 2147483647;
-            this.addr_nm.MinValue = -2147483648;
+            this.addr_nm.MaxValue = int.MaxValue;
+            this.addr_nm.MinValue = int.MinValue;
             this.addr_nm.Name = "addr_nm";
             this.addr_nm.NameObject = null;
             this.addr_nm.ParentCode = null;
@@ -229,7 +229,7 @@ namespace  torrelio {
             this.baseLabel1.GroupId = "";
             this.baseLabel1.IsDynamic = false;
             this.baseLabel1.Location = new System.Drawing.Point(180, 8);
-            this.baseLabel1.MaxLength = 2147483647;
+            this.baseLabel1.MaxLength = int.MaxValue;
             this.baseLabel1.Name = "baseLabel1";
             this.baseLabel1.Prefix = "";
             this.baseLabel1.Size = new System.Drawing.Size(39, 15);
@@ -264,8 +264,8 @@ namespace  torrelio {
             this.addr1.KeepBackColor = 0;
             this.addr1.Location = new System.Drawing.Point(85, 30);
             this.addr1.LockReadOnlyMode = false;
-            this.addr1.MaxValue = 2147483647;
-            this.addr1.MinValue = -2147483648;
+            this.addr1.MaxValue = int.MaxValue;
+            this.addr1.MinValue = int.MinValue;
             this.addr1.Name = "addr1";
             this.addr1.NameObject = null;
             this.addr1.ParentCode = null;
@@ -288,7 +288,7 @@ namespace  torrelio {
             this.baseLabel3.GroupId = "";
             this.baseLabel3.IsDynamic = false;
             this.baseLabel3.Location = new System.Drawing.Point(45, 35);
-            this.baseLabel3.MaxLength = 2147483647;
+            this.baseLabel3.MaxLength = int.MaxValue;
             this.baseLabel3.Name = "baseLabel3";
             this.baseLabel3.Prefix = "";
             this.baseLabel3.Size = new System.Drawing.Size(39, 15);
@@ -304,7 +304,7 @@ namespace  torrelio {
             this.baseLabel4.GroupId = "";
             this.baseLabel4.IsDynamic = false;
             this.baseLabel4.Location = new System.Drawing.Point(25, 8);
-            this.baseLabel4.MaxLength = 2147483647;
+            this.baseLabel4.MaxLength = int.MaxValue;
             this.baseLabel4.Name = "baseLabel4";
             this.baseLabel4.Prefix = "";
             this.baseLabel4.Size = new System.Drawing.Size(55, 15);
@@ -340,8 +340,8 @@ namespace  torrelio {
             this.addr_cd.Location = new System.Drawing.Point(85, 5);
             this.addr_cd.LockReadOnlyMode = true;
             this.addr_cd.MaxLength = 10;
-            this.addr_cd.MaxValue = 2147483647;
-            this.addr_cd.MinValue = -2147483648;
+            this.addr_cd.MaxValue = int.MaxValue;
+            this.addr_cd.MinValue = int.MinValue;
             this.addr_cd.Name = "addr_cd";
             this.addr_cd.NameObject = null;
             this.addr_cd.ParentCode = null;
@@ -384,8 +384,8 @@ namespace  torrelio {
             this.tel_no.Location = new System.Drawing.Point(325, 55);
             this.tel_no.LockReadOnlyMode = true;
             this.tel_no.MaxLength = 13;
-            this.tel_no.MaxValue = 2147483647;
-            this.tel_no.MinValue = -2147483648;
+            this.tel_no.MaxValue = int.MaxValue;
+            this.tel_no.MinValue = int.MinValue;
             this.tel_no.Name = "tel_no";
             this.tel_no.NameObject = null;
             this.tel_no.ParentCode = null;
@@ -408,7 +408,7 @@ namespace  torrelio {
             this.baseLabel5.GroupId = "";
             this.baseLabel5.IsDynamic = false;
             this.baseLabel5.Location = new System.Drawing.Point(290, 60);
-            this.baseLabel5.MaxLength = 2147483647;
+            this.baseLabel5.MaxLength = int.MaxValue;
             this.baseLabel5.Name = "baseLabel5";
             this.baseLabel5.Prefix = "";
             this.baseLabel5.Size = new System.Drawing.Size(31, 15);

@@ -107,8 +107,8 @@ namespace torrelio
             this.user_nm.KeepBackColor = 0;
             this.user_nm.Location = new System.Drawing.Point(225, 5);
             this.user_nm.LockReadOnlyMode = false;
-            this.user_nm.MaxValue = 2147483647;
-            this.user_nm.MinValue = -2147483648;
+            this.user_nm.MaxValue = int.MaxValue;
+            this.user_nm.MinValue = int.MinValue;
             this.user_nm.Name = "user_nm";
             this.user_nm.NameObject = null;
             this.user_nm.ParentCode = null;
@@ -131,7 +131,7 @@ namespace torrelio
             this.baseLabel1.GroupId = "";
             this.baseLabel1.IsDynamic = false;
             this.baseLabel1.Location = new System.Drawing.Point(180, 8);
-            this.baseLabel1.MaxLength = 2147483647;
+            this.baseLabel1.MaxLength = int.MaxValue;
             this.baseLabel1.Name = "baseLabel1";
             this.baseLabel1.Prefix = "";
             this.baseLabel1.Size = new System.Drawing.Size(39, 15);
@@ -166,8 +166,8 @@ namespace torrelio
             this.addr1.KeepBackColor = 0;
             this.addr1.Location = new System.Drawing.Point(85, 30);
             this.addr1.LockReadOnlyMode = false;
-            this.addr1.MaxValue = 2147483647;
-            this.addr1.MinValue = -2147483648;
+            this.addr1.MaxValue = int.MaxValue;
+            this.addr1.MinValue = int.MinValue;
             this.addr1.Name = "addr1";
             this.addr1.NameObject = null;
             this.addr1.ParentCode = null;
@@ -190,7 +190,7 @@ namespace torrelio
             this.baseLabel3.GroupId = "";
             this.baseLabel3.IsDynamic = false;
             this.baseLabel3.Location = new System.Drawing.Point(45, 35);
-            this.baseLabel3.MaxLength = 2147483647;
+            this.baseLabel3.MaxLength = int.MaxValue;
             this.baseLabel3.Name = "baseLabel3";
             this.baseLabel3.Prefix = "";
             this.baseLabel3.Size = new System.Drawing.Size(39, 15);
@@ -206,7 +206,7 @@ namespace torrelio
             this.baseLabel4.GroupId = "";
             this.baseLabel4.IsDynamic = false;
             this.baseLabel4.Location = new System.Drawing.Point(10, 8);
-            this.baseLabel4.MaxLength = 2147483647;
+            this.baseLabel4.MaxLength = int.MaxValue;
             this.baseLabel4.Name = "baseLabel4";
             this.baseLabel4.Prefix = "";
             this.baseLabel4.Size = new System.Drawing.Size(71, 15);
@@ -242,8 +242,8 @@ namespace torrelio
             this.user_cd.Location = new System.Drawing.Point(85, 5);
             this.user_cd.LockReadOnlyMode = true;
             this.user_cd.MaxLength = 10;
-            this.user_cd.MaxValue = 2147483647;
-            this.user_cd.MinValue = -2147483648;
+            this.user_cd.MaxValue = int.MaxValue;
+            this.user_cd.MinValue = int.MinValue;
             this.user_cd.Name = "user_cd";
             this.user_cd.NameObject = null;
             this.user_cd.ParentCode = null;
@@ -286,8 +286,8 @@ namespace torrelio
             this.tel_no.Location = new System.Drawing.Point(325, 55);
             this.tel_no.LockReadOnlyMode = true;
             this.tel_no.MaxLength = 13;
-            this.tel_no.MaxValue = 2147483647;
-            this.tel_no.MinValue = -2147483648;
+            this.tel_no.MaxValue = int.MaxValue;
+            this.tel_no.MinValue = int.MinValue;
             this.tel_no.Name = "tel_no";
             this.tel_no.NameObject = null;
             this.tel_no.ParentCode = null;
@@ -310,7 +310,7 @@ namespace torrelio
             this.baseLabel5.GroupId = "";
             this.baseLabel5.IsDynamic = false;
             this.baseLabel5.Location = new System.Drawing.Point(290, 60);
-            this.baseLabel5.MaxLength = 2147483647;
+            this.baseLabel5.MaxLength = int.MaxValue;
             this.baseLabel5.Name = "baseLabel5";
             this.baseLabel5.Prefix = "";
             this.baseLabel5.Size = new System.Drawing.Size(31, 15);
