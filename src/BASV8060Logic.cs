@@ -274,7 +274,7 @@ public class BASV8060Logic : ViewListLogic {
     }
     finally
     {
-      base.cursorNormal((System.Windows.Forms.Form)base.thisForm);
+      base.cursorNormal(base.thisForm);
     }
     // Reached only when the import finished without an exception.
     MessageUtil.showMessage("HMSVCOMN_01");

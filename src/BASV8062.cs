@@ -111,7 +111,7 @@ namespace  torrelio {
                 // button being unchecked and the one being checked. Checked is not tested here, so
                 // one click runs the search twice.
                 this.selectBtn = ((System.Windows.Forms.RadioButton)sender).Name.Substring(4);
-                ((BASV8062Logic)logic).search(false);
+                logic.search(false);
             } catch (Exception ex) {
                 // Errors go to parseError so they do not leave the event handler.
                 parseError(ex);

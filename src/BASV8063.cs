@@ -23,7 +23,6 @@ namespace torrelio
         {
             InitializeComponent();
 
-            // rdo_CheckedChanged casts logic to BASV8063Logic, so it must stay that type.
             this.logic = new BASV8063Logic(this);
         }
 
@@ -46,7 +45,7 @@ namespace torrelio
                 this.selectBtn = ((RadioButton)sender).Name.Substring(4);
 
                 // 検索処理実行
-                ((BASV8063Logic)this.logic).search(false);
+                this.logic.search(false);
  
             }
             catch (Exception ex)

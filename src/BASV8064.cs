@@ -23,7 +23,7 @@ namespace torrelio
         {
             InitializeComponent();
 
-            // rdo_CheckedChanged and btnSF02_Click cast logic to BASV8064Logic.
+            // btnSF02_Click casts logic to BASV8064Logic.
             this.logic = new BASV8064Logic(this);
         }
 
@@ -44,7 +44,7 @@ namespace torrelio
                 this.selectBtn = ((RadioButton)sender).Name.Substring(4);
 
                 // 検索処理実行
-                ((BASV8064Logic)this.logic).search(false);
+                this.logic.search(false);
             }
             catch (Exception ex)
             {
