@@ -6,7 +6,6 @@ namespace torrelio
   using ClosedXML.Excel;
   using System.IO;
   using System.Text;
-  using System.Runtime.InteropServices.ComTypes;
 
 /// <summary>
 /// List screen for suppliers, or for delivery sites when the landeza-sync setting is on. It also
@@ -157,8 +156,7 @@ public class BASV8060Logic : ViewListLogic {
   /// </summary>
   private Boolean doExport(String outputFilename)
   {
-    Hashtable htParam = new Hashtable();
-    Boolean output = false; ;
+    Boolean output = false;
     XLWorkbook workBook = null;
     IXLWorksheet oSheet = null;
 
@@ -322,10 +320,8 @@ public class BASV8060Logic : ViewListLogic {
     int Column_tel_no = 6;        //列「F」の値 電話番号
     //開始行
     int intRow = 3;
-    int intCount = 1;
 
 
-    intRow = 3;
     while (intRow < 10000)
     {
       //仕入先コード
@@ -366,9 +362,6 @@ public class BASV8060Logic : ViewListLogic {
         base.updateScript("insertRecord");      //DB接続 C#から直接DBを更新
 
 
-
-      //ローカル変数：処理件数を加算する。
-      intCount++;
 
       //次行へ移動
       intRow++;
