@@ -418,7 +418,7 @@ namespace torrelio
         protected override string[] getSelectIds()
         {
             string[] sIds = null;
-            if ((this.getFieldEnabled("tok_cd") == false))
+            if (!this.getFieldEnabled("tok_cd"))
             {
                 sIds = new string[] {
                         "sohin_no"};
@@ -436,7 +436,7 @@ namespace torrelio
         {
             // The search runs on open only when tok_cd already holds a value. A null or empty code
             // skips it.
-            return (string.IsNullOrEmpty(this.getFieldString("tok_cd")) != true);
+            return !string.IsNullOrEmpty(this.getFieldString("tok_cd"));
         }
         
         protected override void setSearchCond()
@@ -450,9 +450,9 @@ namespace torrelio
         protected override ISearchForm getSearchForm(string procId)
         {
             // Only tok_cd has a lookup dialog. Any other id gets null.
-            if ((procId == "tok_cd"))
+            if (procId == "tok_cd")
             {
-                return ((ISearchForm)(AssemblyUtil.createInstance("BASV8020")));
+                return (ISearchForm)AssemblyUtil.createInstance("BASV8020");
             }
             return null;
         }
